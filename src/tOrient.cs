@@ -13,11 +13,11 @@ namespace TransferLibrary
         private decimal primDuzenle(string deger)
         {
             decimal _val;
-            System.Globalization.NumberStyles decimalDirHex = System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowCurrencySymbol;
+            System.Globalization.NumberStyles numberStyles = System.Globalization.NumberStyles.AllowLeadingSign | System.Globalization.NumberStyles.AllowTrailingSign | System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowThousands | System.Globalization.NumberStyles.AllowLeadingWhite | System.Globalization.NumberStyles.AllowTrailingWhite | System.Globalization.NumberStyles.AllowCurrencySymbol;
             // With en-US, "$1,234.50" or "1,234.50-" reads as 1234.50 or -1234.50.
             System.Globalization.CultureInfo formatInfo = System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
 
-            decimal.TryParse(deger, decimalDirHex, formatInfo, out _val);
+            decimal.TryParse(deger, numberStyles, formatInfo, out _val);
             return _val;
         }
     }
